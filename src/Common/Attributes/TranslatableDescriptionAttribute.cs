@@ -6,7 +6,7 @@ namespace TorroRex.Common.Attributes
 	{
 		public string ArabicDescription { get; private set; }
 
-		public TranslatableDescriptionAttribute(string description, string arabicDescription) : base(description)
+		public TranslatableDescriptionAttribute(string englishDescription, string arabicDescription) : base(englishDescription)
 		{
 			ArabicDescription = arabicDescription;
 		}
@@ -16,9 +16,9 @@ namespace TorroRex.Common.Attributes
 			ArabicDescription = string.Empty;
 		}
 
-		public TranslatableDescriptionAttribute(string description) : base(description)
+		public TranslatableDescriptionAttribute(string englishDescription) : base(englishDescription)
 		{
-			ArabicDescription = description;
+			ArabicDescription = englishDescription;
 		}
 	}
 }
