@@ -23,8 +23,9 @@ namespace TorroRex.Common.Tests
         [Fact]
         public void SettingsBindUnderTheirSections()
         {
-            var settings = Build().Get<ConfigurationSettings>();
-            var communication = Build().Get<CommunicationConfiguration>();
+            var configuration = Build();
+            var settings = configuration.Get<ConfigurationSettings>();
+            var communication = configuration.Get<CommunicationConfiguration>();
 
             Assert.Equal(0.15m, settings.General.Vat);
             Assert.Equal(TimeSpan.FromMinutes(90), settings.General.ActivationSimReminderDelay);
