@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Reflection;
 using TorroRex.Common.Attributes;
 using TorroRex.Common.Exceptions;
