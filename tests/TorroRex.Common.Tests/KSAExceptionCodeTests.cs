@@ -18,6 +18,9 @@ namespace TorroRex.Common.Tests
             Assert.Equal("2500014-TorroRex.Common.Exceptions.KSAExceptionCode+BalanceTransfer", identifier);
             Assert.Equal(code, identifier.GetKSAEnumValue());
             Assert.Null(((string)null).GetKSAEnumValue());
+
+            Enum negative = KSAExceptionCode.Huawei.RepetitiveRequest;
+            Assert.Equal(negative, negative.GetKSAEnumIdentifier().GetKSAEnumValue());
         }
 
         [Fact]

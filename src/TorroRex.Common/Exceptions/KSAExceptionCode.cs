@@ -15,8 +15,8 @@ namespace TorroRex.Common.Exceptions
         public static Enum GetKSAEnumValue(this string enumValue)
         {
             if(enumValue == null) return null;
-            string valueData = enumValue.Split('-')[0];
-            return (Enum)Enum.Parse(Type.GetType(enumValue.Split('-')[1]), valueData);
+            string valueData = enumValue.Substring(0, enumValue.LastIndexOf('-'));
+            return (Enum)Enum.Parse(Type.GetType(enumValue.Substring(enumValue.LastIndexOf('-') + 1)), valueData);
         }
         public enum Absher
         {
