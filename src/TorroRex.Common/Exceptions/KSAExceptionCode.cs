@@ -1,8 +1,6 @@
 using TorroRex.Common.Attributes;
-using TorroRex.Common.Exceptions;
 using System;
 using System.ComponentModel;
-using System.Linq;
 
 namespace TorroRex.Common.Exceptions
 {
