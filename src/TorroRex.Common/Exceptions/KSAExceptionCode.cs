@@ -13,8 +13,9 @@ namespace TorroRex.Common.Exceptions
         public static Enum GetKSAEnumValue(this string enumValue)
         {
             if(enumValue == null) return null;
-            string valueData = enumValue.Substring(0, enumValue.LastIndexOf('-'));
-            return (Enum)Enum.Parse(Type.GetType(enumValue.Substring(enumValue.LastIndexOf('-') + 1)), valueData);
+            int typeSeparator = enumValue.LastIndexOf('-');
+            string valueData = enumValue.Substring(0, typeSeparator);
+            return (Enum)Enum.Parse(Type.GetType(enumValue.Substring(typeSeparator + 1)), valueData);
         }
         public enum Absher
         {
